@@ -1,0 +1,15 @@
+using UnityEngine;
+using UnityEngine.Events;
+using BerryStore;
+using UnityEngine.UI;
+
+public class RensavikBannerIn : MonoBehaviour
+{
+    private void OnEnable()
+    {
+        // Requests the banner each time enabled; needs a "FieldCamera" object carrying MyAds.
+        GameObject myAds = GameObject.Find("FieldCamera");
+        myAds.GetComponent<MyAds>().RequestBanner();
+    }
+
+}
