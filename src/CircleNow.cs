@@ -8,9 +8,7 @@ public class CircleNow : MonoBehaviour
 
     private void OnEnable()
     {
-        // Integer Random.Range excludes 3, so only sprites 1 or 2 appear; list needs three
-        // entries.
-        int listIndex = Random.Range(1, 3);
+        int listIndex = Random.Range(0, resultFoodImg.Count);
         gameObject.GetComponent<Image>().sprite = resultFoodImg[listIndex];
     }
 }
