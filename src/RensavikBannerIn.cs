@@ -8,8 +8,7 @@ public class RensavikBannerIn : MonoBehaviour
     private void OnEnable()
     {
         // Requests the banner each time enabled; needs a "FieldCamera" object carrying MyAds.
-        GameObject myAds = GameObject.Find("FieldCamera");
-        myAds.GetComponent<MyAds>().RequestBanner();
+        GameObject.Find("FieldCamera").GetComponent<MyAds>().RequestBanner();
     }
 
 }
